@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(LANBERO.UI.Templates.Pages.Shared.Pages_Shared__HeaderTools), @"mvc.1.0.view", @"/Pages/Shared/_HeaderTools.cshtml")]
 
 namespace LANBERO.UI.Templates.Pages.Shared
 {
