@@ -21,6 +21,7 @@ namespace LANBERO.UI.Templates
 
         private static void AddPageModelRuntimeCompilation(this IServiceCollection services, IWebHostEnvironment environment)
         {
+            services.AddMvcCore().AddRazorRuntimeCompilation();
             services.Configure<MvcRazorRuntimeCompilationOptions>(options =>
             {
                 var assemblyName = typeof(ResourcesServiceExtensions).Assembly.GetName();
